@@ -1002,6 +1002,38 @@ namespace PrimaryInterOp.DriverReset
 			[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 			[DispId(1201)]
 			public virtual extern void IncParam([In] Int16 nPara, [In] Boolean bPlus, [In] Int16 nStep);
+			/// <summary>
+			/// The runtime implements these events: a handler added here goes to the event provider
+			/// that _DDriverResetEvents_Event names, which advises the control's connection point.
+			/// </summary>
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_ExecuteEventHandler Execute;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_OpenFileEventHandler OpenFile;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_ParaKeyEnableEventHandler ParaKeyEnable;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_ParaKeyValueEventHandler ParaKeyValue;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_ParaKeyTextEventHandler ParaKeyText;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_ParaKeysEventHandler ParaKeys;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_SoftKeyBtnEventHandler SoftKeyBtn;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_SoftKeyBarEventHandler SoftKeyBar;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_NewWidthEventHandler NewWidth;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_CloseEventHandler Close;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_CheckModulProcEventHandler CheckModulProc;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_EnableModulProcEventHandler EnableModulProc;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_InitOKEventHandler InitOK;
+			[method: MethodImpl(MethodImplOptions.InternalCall)]
+			public virtual extern event _DDriverResetEvents_HelpEventHandler Help;
 		}
 		#endregion
 
