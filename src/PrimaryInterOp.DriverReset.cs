@@ -228,14 +228,14 @@ namespace PrimaryInterOp.DriverReset
 			/// The search matches the first helper whose Execute delegate equals the handler, which
 			/// for delegates means the same target and method. Only one helper is detached per
 			/// call, so a handler added twice must be removed twice. A handler that was never added
-			/// leaves everything unchanged.
+			/// leaves everything unchanged, also while no handler is added and the list is null.
 			/// </summary>
 			public void remove_Execute(_DDriverResetEvents_ExecuteEventHandler handler)
 			{
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -292,7 +292,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -343,7 +343,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -394,7 +394,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -445,7 +445,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -496,7 +496,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -547,7 +547,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -598,7 +598,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -649,7 +649,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -700,7 +700,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -751,7 +751,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -802,7 +802,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -853,7 +853,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -904,7 +904,7 @@ namespace PrimaryInterOp.DriverReset
 				System.Threading.Monitor.Enter(this);
 				try
 				{
-					int tmpCount = m_aEventSinkHelpers.Count;
+					int tmpCount = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 					for (int i = 0; i < tmpCount; i++)
 					{
 						_DDriverResetEvents_SinkHelper tmpSinkHelper = (_DDriverResetEvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -31,6 +31,7 @@ namespace PrimaryInterOp.DriverReset.Tests
 			DriverResetControlStub control = new DriverResetControlStub();
 			int calls = 0;
 			_DDriverResetEvents_NewWidthEventHandler handler = a => calls++;
+			control.Events.NewWidth -= handler;
 			control.Events.NewWidth += handler;
 			control.Events.NewWidth += handler;
 			control.Events.NewWidth -= handler;
