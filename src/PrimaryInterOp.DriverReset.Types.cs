@@ -227,7 +227,7 @@ namespace PrimaryInterOp.DriverReset
 			/// and the list are dropped together, as after the last remove_, so a later add_ calls
 			/// Init again. It takes the same lock as add_ and remove_.
 			/// </summary>
-			public void Finalize()
+			public void Teardown()
 			{
 				System.Threading.Monitor.Enter(this);
 				try

@@ -941,12 +941,12 @@ namespace PrimaryInterOp.DriverReset
 
             #region IDisposable implementation
             /// <summary>
-            /// Finalize runs the provider's teardown directly; suppressing finalization afterwards
-            /// keeps the garbage collector from running the same teardown a second time.
+            /// Teardown unadvises every sink still advised at the control. The provider has no
+            /// finalizer, so nothing else does this for handlers that are never removed.
             /// </summary>
             public void Dispose()
             {
-                Finalize();
+                Teardown();
                 GC.SuppressFinalize(this);
             }
             #endregion
