@@ -178,16 +178,14 @@ namespace PrimaryInterOp.DriverReset
 		    
             private void Init()
 			{
-				System.Runtime.InteropServices.UCOMIConnectionPoint tempConnectionPoint = null;
 				// Init runs lazily on the first add_ call and again on the first add_ after the
 				// last handler is removed, since every remove_ that empties the list also nulls
 				// m_ConnectionPoint. The GUID selects the event interface's connection point in
 				// the control; it must match the source interface the control exposes, or
 				// FindConnectionPoint fails and no handler can be attached.
-				Guid tmpGuid = new Guid(0xEC85C123, 0x5EFA, 0x11D3, 0x99, 0x6A, 0x0, 0xA0, 0xD2, 0x1A, 0x87, 0x7E);
+				Guid tmpGuid = typeof(_DDriverResetEvents).GUID;
 
-				m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-				m_ConnectionPoint = tempConnectionPoint;
+				m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out m_ConnectionPoint);
 				// A fresh list is created on every Init, so the helpers list and m_ConnectionPoint
 				// are either both live or both null.
 				m_aEventSinkHelpers = new System.Collections.ArrayList();
