@@ -207,13 +207,11 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
 					// Advise happens before the delegate is stored, so an event raised in that gap
 					// reaches a helper whose delegates are all null and is silently dropped rather
 					// than failing.
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_ExecuteDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -273,10 +271,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_OpenFileDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -324,10 +320,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_ParaKeyEnableDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -375,10 +369,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_ParaKeyValueDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -426,10 +418,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_ParaKeyTextDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -477,10 +467,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_ParaKeysDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -528,10 +516,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_SoftKeyBtnDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -579,10 +565,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_SoftKeyBarDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -630,10 +614,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_NewWidthDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -681,10 +663,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_CloseDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -732,10 +712,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_CheckModulProcDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -783,10 +761,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_EnableModulProcDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -834,10 +810,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_InitOKDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
@@ -885,10 +859,8 @@ namespace PrimaryInterOp.DriverReset
 					}
 
 					_DDriverResetEvents_SinkHelper tmpSinkHelper = new _DDriverResetEvents_SinkHelper();
-					int cookie;
 
-					m_ConnectionPoint.Advise(tmpSinkHelper, out cookie);
-					tmpSinkHelper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
 					tmpSinkHelper.m_HelpDelegate = handler;
 					m_aEventSinkHelpers.Add(tmpSinkHelper);
 				}
